@@ -46,7 +46,7 @@ namespace Family_Financial_Management
             return amount.ToString(BalanceControl.NumericFormatString) + " " + Global.GetCurrencyLabel(currencyType);
         }
 
-        public decimal GetAmountForMonth(DateTime month, int desiredCurrencyType)
+        public decimal GetAmountForMonth(DateTime month, int desiredCurrencyType = 0)
         {
             decimal ret = 0;
 

@@ -229,7 +229,7 @@ namespace Family_Financial_Management
                         // Each one-off cost adds only its share for the current month, converted
                         // to the incurrence line's own currency. For example, costs of 40 and 60
                         // falling this month give 100.
-                        total += incRow.GetAmountForMonth(DateTime.Now, expenseRow.m_CurrencyType.SelectedIndex);
+                        total += incRow.GetAmountForMonth(Global.GetMonth(DateTime.Today), expenseRow.m_CurrencyType.SelectedIndex);
                     }
 
                     expenseRow.m_Amount.Value = total;
