@@ -95,7 +95,6 @@ namespace Family_Financial_Management
             this.m_USD.Name = "m_USD";
             this.m_USD.Size = new System.Drawing.Size(100, 20);
             this.m_USD.TabIndex = 2;
-            this.m_USD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.m_USD.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // label3
@@ -114,7 +113,6 @@ namespace Family_Financial_Management
             this.m_Euro.Name = "m_Euro";
             this.m_Euro.Size = new System.Drawing.Size(100, 20);
             this.m_Euro.TabIndex = 4;
-            this.m_Euro.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.m_Euro.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // label4
@@ -133,7 +131,6 @@ namespace Family_Financial_Management
             this.m_GBP.Name = "m_GBP";
             this.m_GBP.Size = new System.Drawing.Size(100, 20);
             this.m_GBP.TabIndex = 6;
-            this.m_GBP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.m_GBP.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // label5
@@ -152,7 +149,6 @@ namespace Family_Financial_Management
             this.m_NIS.Name = "m_NIS";
             this.m_NIS.Size = new System.Drawing.Size(100, 20);
             this.m_NIS.TabIndex = 8;
-            this.m_NIS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.m_NIS.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // m_OK

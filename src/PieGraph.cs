@@ -15,11 +15,6 @@ namespace Family_Financial_Management
 
         private GraphControl m_GraphControl;
 
-        public PieGraph()
-        {
-            DoubleBuffered = true;
-        }
-
         public void Setup(GraphControl graphControl)
         {
             m_GraphControl = graphControl;

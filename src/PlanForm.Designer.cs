@@ -148,7 +148,7 @@ namespace Family_Financial_Management
             // m_BalanceControl
             // 
             this.m_BalanceControl.DisplayType = Family_Financial_Management.BalanceControl.BalanceControlTypes.Balance;
-            this.m_BalanceControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.m_BalanceControl.Location = new System.Drawing.Point(3, 3);
             this.m_BalanceControl.Name = "m_BalanceControl";
             this.m_BalanceControl.TabIndex = 0;
             // 
@@ -165,7 +165,7 @@ namespace Family_Financial_Management
             // m_ForecastControl
             // 
             this.m_ForecastControl.DisplayType = Family_Financial_Management.BalanceControl.BalanceControlTypes.Forecast;
-            this.m_ForecastControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.m_ForecastControl.Location = new System.Drawing.Point(3, 3);
             this.m_ForecastControl.Name = "m_ForecastControl";
             this.m_ForecastControl.TabIndex = 0;
             // 

@@ -142,10 +142,12 @@ namespace Family_Financial_Management
 
         public void m_PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Rectangle bounds = e.MarginBounds;
+            // The page is laid out in points, since Mono's printing takes the default unit for
+            // points rather than hundredths of an inch; the margins are in hundredths.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF bounds = new RectangleF(e.MarginBounds.X * 0.72F, e.MarginBounds.Y * 0.72F,
+                e.MarginBounds.Width * 0.72F, e.MarginBounds.Height * 0.72F);
             float y = bounds.Top;
-            StringFormat rightAligned = new StringFormat();
-            rightAligned.Alignment = StringAlignment.Far;
 
             for (; m_NextPrintLine < m_PrintLines.Count; m_NextPrintLine++)
             {
@@ -160,7 +162,7 @@ namespace Family_Financial_Management
                 }
 
                 e.Graphics.DrawString(line.Name, line.Font, line.Brush, bounds.Left, y);
-                e.Graphics.DrawString(line.Amount, line.Font, line.Brush, new RectangleF(bounds.Left, y, bounds.Width, height), rightAligned);
+                e.Graphics.DrawString(line.Amount, line.Font, line.Brush, bounds.Right - e.Graphics.MeasureString(line.Amount, line.Font).Width, y);
                 y += height;
             }
 
