@@ -57,6 +57,9 @@ namespace Family_Financial_Management
 
         protected override void Dispose(bool disposing)
         {
+            // The rate event is static, so a disposed view must leave it or it stays referenced.
+            ExchangeRateForm.ExchagerateUpdated -= ExchangeRateUpdated;
+
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -108,9 +108,10 @@ namespace Family_Financial_Management
         public void Import(List<DataRow> rows)
         {
             // An empty list leaves the existing rows in place, so importing nothing never wipes a
-            // listing that Setup already filled.
+            // listing that Setup already filled. Disposing a row also takes it out of the table.
             if (rows.Count > 0)
-                m_DataTable.Controls.Clear();
+                while (m_DataTable.Controls.Count > 0)
+                    m_DataTable.Controls[0].Dispose();
 
             DataRow previousRow = null;
 
@@ -352,9 +353,9 @@ namespace Family_Financial_Management
                 // so the walk up to the row control is one Parent longer there. Changing the
                 // layout of a row control breaks this.
                 if(m_ListingType != DataRow.ControlListingTypes.Expense)
-                    m_DataTable.Controls.Remove((sender as Control).Parent.Parent);
+                    (sender as Control).Parent.Parent.Dispose();
                 else
-                    m_DataTable.Controls.Remove((sender as Control).Parent.Parent.Parent);
+                    (sender as Control).Parent.Parent.Parent.Dispose();
         
             }
         }

@@ -93,9 +93,11 @@ namespace Family_Financial_Management
             m_DisplayData.Width = m_PieChart.m_CharWidth;
 
             // The legend is cleared before rebuilding, so repeated calls from RefreshAll do not
-            // stack old entries. This also drops the designer's sample entry.
+            // stack old entries. This also drops the designer's sample entry. Disposing an entry
+            // also takes it out of the table.
             m_NamesTable.RowCount = 0;
-            m_NamesTable.Controls.Clear();
+            while (m_NamesTable.Controls.Count > 0)
+                m_NamesTable.Controls[0].Dispose();
             // The total is rebuilt for the selected month on every Setup, replacing the 0.1 it
             // starts with.
             m_Total = 0.0m;
