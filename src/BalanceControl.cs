@@ -367,8 +367,8 @@ namespace Family_Financial_Management
                 m_PlanForm.PrintTitle(firstName);
             }
             // Totals start at zero and are added to by PopulateRows through ref.
-            decimal total1 = new decimal();
-            decimal total2 = new decimal();
+            decimal total1 = 0;
+            decimal total2 = 0;
             
             PopulateRows(firstRows, m_List1, ref total1, parseType);
 

@@ -57,7 +57,7 @@ namespace Family_Financial_Management
         private Pen m_BlackPen = new Pen(Color.Black, 5.0F);
         // We keep one instance that the control uses for drawing,
         // rather than recreating it every Redraw
-        private GraphControl.PieData m_DisplayData = new GraphControl.PieData();
+        private PieData m_DisplayData = new PieData();
 
         private bool m_Initalized = false;
 
@@ -170,7 +170,6 @@ namespace Family_Financial_Management
             Rectangle rect = new Rectangle(pieData.StartPoint, new Size(pieData.Width - 2, pieData.Width - 2));
             g.DrawEllipse(m_BlackPen, rect);
             g.FillEllipse(Brushes.Black, rect);
-            int count = m_Rows.Count;
             float currentAngle = 0.0F;
             int index = 0;  // Index of SliceColors
             foreach (DataRow row in m_Rows)
@@ -179,10 +178,10 @@ namespace Family_Financial_Management
                 // currentAngle accumulates fractions of the whole (0 to 1), not degrees; each
                 // slice starts where the previous one ended. Example: rows of 30 and 70 give
                 // slices at 0° sweeping 108°, then at 108° sweeping 252°.
-                float startAngle = (float)currentAngle * TwoPI;
-                float sweepAngle = (float)(float)proportion * TwoPI;
+                float startAngle = currentAngle * TwoPI;
+                float sweepAngle = (float)proportion * TwoPI;
                 g.FillPie(SliceColors[index % SliceColors.Length].Brush, rect, startAngle, sweepAngle);
-                currentAngle += (float)(float)proportion;
+                currentAngle += (float)proportion;
                 index++;
             }
         }
