@@ -7,8 +7,8 @@ namespace Family_Financial_Management
 {
     public partial class GraphControl : UserControl
     {
-        // Full circle of our pie graph
-        static float TwoPI = 360;
+        // Full circle of our pie graph, in degrees
+        static float FullCircle = 360;
 
         // List of colours and their brushes that we will pick from
         // when drawing the slices of the pie.
@@ -90,7 +90,7 @@ namespace Family_Financial_Management
             // own Setup reads its width.
             m_PieChart.Height = m_PieChart.Width;
             m_PieChart.Setup(this);    // Sets up the container with things like width/height
-            m_DisplayData.Width = m_PieChart.m_CharWidth;
+            m_DisplayData.Width = m_PieChart.m_ChartWidth;
 
             // The legend is cleared before rebuilding, so repeated calls from RefreshAll do not
             // stack old entries. This also drops the designer's sample entry. Disposing an entry
@@ -131,16 +131,16 @@ namespace Family_Financial_Management
                 String percentageString = percentage.ToString("0.0");
                 name.Text = row.Name + " (" + percentageString + "%)";
 
-                Panel b = new Panel();
-                b.Size = new Size(name.Height, name.Height);
+                Panel swatch = new Panel();
+                swatch.Size = new Size(name.Height, name.Height);
                 // The panel's colour and brush come from the same index as the slice in
                 // PaintPieChart, so legend and pie stay matched only while both loops walk m_Rows
                 // in the same order. Past 17 rows the colours repeat.
-                b.BackColor = SliceColors[index % SliceColors.Length].Color;
+                swatch.BackColor = SliceColors[index % SliceColors.Length].Color;
                 // The slice brush is kept on the legend swatch's Tag alongside its colour.
-                b.Tag = SliceColors[index % SliceColors.Length].Brush;
+                swatch.Tag = SliceColors[index % SliceColors.Length].Brush;
 
-                m_NamesTable.Controls.Add(b);
+                m_NamesTable.Controls.Add(swatch);
                 m_NamesTable.Controls.Add(name);
                 index++;
             }
@@ -170,18 +170,18 @@ namespace Family_Financial_Management
             Rectangle rect = new Rectangle(pieData.StartPoint, new Size(pieData.Width - 2, pieData.Width - 2));
             g.DrawEllipse(m_BlackPen, rect);
             g.FillEllipse(Brushes.Black, rect);
-            float currentAngle = 0.0F;
+            float startFraction = 0.0F;
             int index = 0;  // Index of SliceColors
             foreach (DataRow row in m_Rows)
             {
                 decimal proportion = m_Total > 0.0m ? (row.GetAmountForMonth(m_ViewMonth.Value) / m_Total) : 0.0m;  
-                // currentAngle accumulates fractions of the whole (0 to 1), not degrees; each
-                // slice starts where the previous one ended. Example: rows of 30 and 70 give
+                // startFraction is the share of the whole (0 to 1) drawn so far; each slice
+                // starts where the previous one ended. Example: rows of 30 and 70 give
                 // slices at 0° sweeping 108°, then at 108° sweeping 252°.
-                float startAngle = currentAngle * TwoPI;
-                float sweepAngle = (float)proportion * TwoPI;
+                float startAngle = startFraction * FullCircle;
+                float sweepAngle = (float)proportion * FullCircle;
                 g.FillPie(SliceColors[index % SliceColors.Length].Brush, rect, startAngle, sweepAngle);
-                currentAngle += (float)proportion;
+                startFraction += (float)proportion;
                 index++;
             }
         }

@@ -11,7 +11,7 @@ namespace Family_Financial_Management
         /// <summary>
         /// the width of the chart's circle
         /// </summary>
-        public int m_CharWidth;
+        public int m_ChartWidth;
 
         private GraphControl m_GraphControl;
 
@@ -21,7 +21,7 @@ namespace Family_Financial_Management
 
             // The circle starts 2 pixels in and its outline pen is 5 pixels wide, so it is kept
             // 2 pixels clear of the other edges too.
-            m_CharWidth = Math.Min(Width, Height) - 4;
+            m_ChartWidth = Math.Min(Width, Height) - 4;
         }
 
         protected override void OnPaint(PaintEventArgs e)
